@@ -10,6 +10,18 @@ namespace CALROTOR
 {
     public partial class SectionContainer : System.Data.DataSet
     {
+        /// <summary>
+        /// Reads a saved document into the DataSet and has the report engine export it to outputFile.
+        /// </summary>
+        public static void ExportReport(string documentFile, string outputFile)
+        {
+            SectionContainer data = new SectionContainer();
+            data.ReadXml(documentFile);
+            ReportDocument report = new ReportDocument();
+            report.SetDataSource(data);
+            report.ExportToDisk(Crystal.ExportFormatType.PortableDocFormat, outputFile);
+        }
+
         #region Image3
 
         [System.Serializable]

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using XTGraphicsControls;
+using XTGraphicControls;
 using System.Xml.Schema;
 using System.Drawing;
 using System.Drawing.Imaging;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using XTGraphicsControls;
+using XTGraphicControls;
 namespace CALROTOR.UserControls
 {
     public partial class ParameterDescription : Parameter

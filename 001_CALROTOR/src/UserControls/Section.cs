@@ -269,8 +269,8 @@ namespace CALROTOR.UserControls
         /// </summary>
         public void AddSubsection(CALROTOR.XML.Subsection xmlSubsection)
         {
-            // The subsection control is created before the name prompt, so a cancelled prompt
-            // leaves behind a control with a handler attached that was never added to the list.
+            // The subsection control is created before the name prompt; a cancelled prompt takes
+            // it out of the panel again.
             Subsection Subsection = new Subsection(this, xmlSubsection);
             Subsection.OnCloseRequest +=new Subsection.CloseRequestHandler(Subsection_OnCloseRequest);    
             if (_Subsections == null)
@@ -334,6 +334,7 @@ namespace CALROTOR.UserControls
                         else
                         {
                             // Cancel returns without adding, and the finally block still runs.
+                            panel_Container.Controls.Remove(Subsection);
                             return;
                         }
                     }

@@ -251,6 +251,8 @@ namespace CALROTOR.XML
         {
             get
             {
+                if (_Image == null)
+                    return new byte[0];
                 TypeConverter tc = TypeDescriptor.GetConverter(typeof(Image));
                 return (byte[])tc.ConvertTo(_Image, typeof(byte[]));
             }

@@ -208,6 +208,9 @@ namespace CALROTOR.XML
         {
             get
             {
+                // No image is written as an empty array, which the setter reads back as no image.
+                if (_Image == null)
+                    return new byte[0];
                 System.ComponentModel.TypeConverter tc = System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Image));
                 return (byte[])tc.ConvertTo(_Image, typeof(byte[]));
             }
