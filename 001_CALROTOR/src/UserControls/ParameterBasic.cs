@@ -26,7 +26,7 @@ namespace CALROTOR.UserControls
             if (xmlParameterBasic != null)
             {
                 label_Name.Text = xmlParameterBasic.Name;
-                rtb_Comment.Rtf = xmlParameterBasic.Comment;
+                RtfText.Load(rtb_Comment, xmlParameterBasic.Comment);
             }
         }
 

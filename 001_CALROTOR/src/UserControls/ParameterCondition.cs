@@ -37,8 +37,8 @@ namespace CALROTOR.UserControls
             if (xmlParameterCondition != null)
             {
                 label_Name.Text = xmlParameterCondition.Name;
-                rtb_Comment.Rtf = xmlParameterCondition.Comment;
-                rtb_Notes.Rtf = xmlParameterCondition.Notes;
+                RtfText.Load(rtb_Comment, xmlParameterCondition.Comment);
+                RtfText.Load(rtb_Notes, xmlParameterCondition.Notes);
                 checkBox_ShowInSummary.Checked = xmlParameterCondition.ShowInSummary;
                 // An index outside the document's list leaves no condition picked.
                 if (xmlParameterCondition.ConditionIndex >= 0 && xmlParameterCondition.ConditionIndex < comboBox_Condition.Items.Count)

@@ -33,7 +33,7 @@ namespace CALROTOR.UserControls
                 }
 
                 label_Name.Text = xmlParameterDescription.Name;
-                rtb_Comment.Rtf = xmlParameterDescription.Comment;
+                RtfText.Load(rtb_Comment, xmlParameterDescription.Comment);
                 // A lone "Property Address" row in a section with no subsections cannot be closed.
                 if (xmlParameterDescription.Name.Equals("Property Address") && this.ParentSubsection.Parameters.Count == 1 && this.ParentSubsection.ParentSection.Subsections.Count == 0)
                 {

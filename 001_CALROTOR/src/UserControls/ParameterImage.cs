@@ -54,6 +54,7 @@ namespace CALROTOR.UserControls
             InitializeComponent_Custom(ParentSubsection.panel_Container);
             if (xmlParameterImage != null)
             {
+                checkBox_ShowInReport.Checked = xmlParameterImage.PropertyPhotoVisible;
                 if (xmlParameterImage.Image1 != null)
                 {
                     // The loaded image is kept unscaled so that GetXMLData writes back the same
@@ -63,7 +64,7 @@ namespace CALROTOR.UserControls
                     AddImage(pictureBox1, xmlParameterImage.Image1.Image);
                     // The comment is loaded only when an image exists; a record with a null Image1
                     // leaves the comment box empty.
-                    rtb_Comment.Rtf = xmlParameterImage.Comment;
+                    RtfText.Load(rtb_Comment, xmlParameterImage.Comment);
                 }
             }
         }

@@ -32,8 +32,8 @@ namespace CALROTOR.UserControls
             if (xmlParameterSimple != null)
             {
                 label_Name.Text = xmlParameterSimple.Name;
-                rtb_Comment.Rtf = xmlParameterSimple.Comment;
-                rtb_Notes.Rtf = xmlParameterSimple.Notes;
+                RtfText.Load(rtb_Comment, xmlParameterSimple.Comment);
+                RtfText.Load(rtb_Notes, xmlParameterSimple.Notes);
                 checkBox_ShowInSummary.Checked = xmlParameterSimple.ShowInSummary;
                 LoadImage(0, xmlParameterSimple.Image1);
                 LoadImage(1, xmlParameterSimple.Image2);
