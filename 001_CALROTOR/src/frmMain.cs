@@ -275,6 +275,10 @@ namespace CALROTOR
             CommentContent content = new CommentContent();
             content.CommonRTF = parameter.table_Common;
             content.CurrentRTF = parameter.table_Current;
+            // The picks of an emptied box are being cleared (Parameter.rtb_Comment_TextChanged):
+            // none of their text is left to take out.
+            if (parameter.rtb_Comment_Select.TextLength == 0)
+                return content;
             foreach (string key in parameter.selectedCommentKey)
             {
                 Comment comment = new Comment();

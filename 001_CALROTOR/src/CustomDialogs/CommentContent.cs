@@ -85,7 +85,7 @@ namespace CALROTOR.CustomDialogs
             {                
                 if (!HasCommonSelectionItem(this.CommonLibList[i], selectedObjectCollection))
                 {
-                    _TempRTB.Rtf = this.CommonLibList[i].LibItem.Values.First();
+                    RtfText.Load(_TempRTB, this.CommonLibList[i].LibItem.Values.First());
                     // The search finds the first match only. If the same text appears twice, the
                     // earlier copy is the one removed.
                     int index = rtb_Comment.Text.IndexOf(_TempRTB.Text);   
@@ -168,7 +168,7 @@ namespace CALROTOR.CustomDialogs
             {
                 if (!HasCurrentSelectionItem(this.CurrentLibList[i], selectedObjectCollection))
                 {
-                    _TempRTB.Rtf = this.CurrentLibList[i].LibItem.Values.First();
+                    RtfText.Load(_TempRTB, this.CurrentLibList[i].LibItem.Values.First());
                     int index = rtb_Comment.Text.IndexOf(_TempRTB.Text);
                     if (index != -1)
                     {
@@ -229,7 +229,10 @@ namespace CALROTOR.CustomDialogs
             var data = new DataObject();
             data.SetData(DataFormats.Rtf, rtfString);
             Clipboard.SetDataObject(data, false);
+            int after = rtb_Comment.TextLength - rtb_Comment.SelectionStart - rtb_Comment.SelectionLength;
             rtb_Comment.Paste(DataFormats.GetFormat(DataFormats.Rtf));
+            // Mono leaves the caret one short of the pasted text's end; it is put there as on Windows.
+            rtb_Comment.SelectionStart = rtb_Comment.TextLength - after;
             // Once pasted, the character just before the caret is selected. If any selection
             // exists, it is cut and replaced with a space, which keeps the appended comments
             // separated.

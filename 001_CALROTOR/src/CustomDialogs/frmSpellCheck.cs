@@ -444,12 +444,10 @@ namespace CALROTOR.CustomDialogs
 
             // Waits for the abort to finish before the dictionary is disposed and the dialog
             // closes.
-            while (_SpellCheckThread.ThreadState != ThreadState.Stopped &&
-                   _SpellCheckThread.ThreadState != ThreadState.Aborted)
+            while (_SpellCheckThread.IsAlive)
                 Thread.Sleep(500);
 
-            if (_SpellCheckThread.ThreadState == ThreadState.Stopped ||
-                _SpellCheckThread.ThreadState == ThreadState.Aborted)
+            if (!_SpellCheckThread.IsAlive)
             {
                 _SpellCheckThreadSuspend = true;
                 if(hunspell != null)

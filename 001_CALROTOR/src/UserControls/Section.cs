@@ -151,9 +151,7 @@ namespace CALROTOR.UserControls
                     }
                     string folder = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
                     System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(folder);
-                    // The pattern matches every library file whose name starts with the old
-                    // section name, so a section "A" also picks up files of a section named "AB".
-                    System.IO.FileInfo[] files = di.GetFiles("library\\" + label_Name.Text + "*.library");
+                    System.IO.FileInfo[] files = di.GetFiles("library\\" + label_Name.Text + ".*.library");
                     
                     foreach (System.IO.FileInfo file in files)
                     {
