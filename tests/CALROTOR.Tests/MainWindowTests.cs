@@ -135,7 +135,7 @@ namespace CALROTOR.Tests
                 X.SectionContainer saved = Document(main);
                 Assert.True(Read(copy).IsEquals(saved));
 
-                UI.Menu(main, "menuItem_New");
+                Assert.Empty(UI.Answer(() => UI.Menu(main, "menuItem_New"), UI.MessageBox(DialogResult.No)));
                 UI.Answer(() => UI.Menu(main, "menuItem_Open"), FileDialog(main, "openFileDialog1", copy));
                 // Each section is shown, so that its controls are built from the file and read back.
                 for (int section = 2; section >= 0; section--)
@@ -248,7 +248,7 @@ namespace CALROTOR.Tests
             Application.ThreadException += frmMain.UIThreadException;
             try
             {
-                using (frmMain main = UI.Start(WriteDocument()))
+                using (frmMain main = UI.Start())
                 {
                     ToolStripMenuItem file = UI.Field<ToolStripMenuItem>(main, "menuItem_File");
                     UI.Answer(() =>
@@ -262,7 +262,8 @@ namespace CALROTOR.Tests
                         ((Button)f.Controls.Find("button_OK", true)[0]).PerformClick();
                     }));
                     Assert.Equal("There is an error in XML document (1, 1).", message);
-                    Assert.Equal(2, Editor(main).listBox_Sections.Items.Count);
+                    Assert.True(main.Visible);
+                    Assert.Equal("CALROTOR - New Document", main.Text);
                 }
             }
             finally

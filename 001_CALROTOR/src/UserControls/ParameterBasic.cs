@@ -38,7 +38,7 @@ namespace CALROTOR.UserControls
         {
             XML.ParameterBasic pd = new XML.ParameterBasic();
             pd.Name = label_Name.Text;
-            pd.Comment = rtb_Comment.Rtf;
+            pd.Comment = RtfText.Read(rtb_Comment);
             pd.Num = "";
 
             pd.Image1 = new XML.EmbeddedImage();

@@ -81,8 +81,8 @@ namespace CALROTOR.UserControls
         {
             XML.ParameterCondition pc = new XML.ParameterCondition();
             pc.Name = label_Name.Text;
-            pc.Comment = rtb_Comment.Rtf;
-            pc.Notes = rtb_Notes.Rtf;
+            pc.Comment = RtfText.Read(rtb_Comment);
+            pc.Notes = RtfText.Read(rtb_Notes);
             pc.Num = "";
             pc.ShowInSummary = checkBox_ShowInSummary.Checked;
             // The list's text is "" and its index -1 when no condition is picked.

@@ -59,7 +59,7 @@ namespace CALROTOR.UserControls
         {
             XML.ParameterDescription pd = new XML.ParameterDescription();
             pd.Name = label_Name.Text;
-            pd.Comment = rtb_Comment.Rtf;
+            pd.Comment = RtfText.Read(rtb_Comment);
             pd.Num = "";
             
             pd.Image1 = new XML.EmbeddedImage();

@@ -122,7 +122,7 @@ namespace CALROTOR.UserControls
             param.Image4 = new XML.EmbeddedImage();
             param.Image4.Image = null;
 
-            param.Comment = rtb_Comment.Rtf;
+            param.Comment = RtfText.Read(rtb_Comment);
             return param;
         }
 

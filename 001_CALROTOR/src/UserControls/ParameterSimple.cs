@@ -71,8 +71,8 @@ namespace CALROTOR.UserControls
         {
             XML.ParameterSimple ps = new XML.ParameterSimple();
             ps.Name = label_Name.Text;
-            ps.Comment = rtb_Comment.Rtf;
-            ps.Notes = rtb_Notes.Rtf;
+            ps.Comment = RtfText.Read(rtb_Comment);
+            ps.Notes = RtfText.Read(rtb_Notes);
             ps.Num = "";
             ps.ShowInSummary = checkBox_ShowInSummary.Checked;
 
