@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
@@ -35,30 +34,6 @@ namespace CALROTOR.CustomDialogs
         /// </summary>
         private bool _IsLoading;
 
-        /// <summary>
-        /// Restricts comment library deserialization to plain data types, as
-        /// Parameter.loadCommentLibrary does.
-        /// </summary>
-        private sealed class LibraryBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type type = typeof(object).Assembly.GetType(typeName, false);
-                if (type != null && (type.IsPrimitive
-                    || type == typeof(string)
-                    || type == typeof(decimal)
-                    || type == typeof(DateTime)
-                    || type == typeof(Hashtable)
-                    || type == typeof(ArrayList)
-                    || type == typeof(object[])
-                    || type == typeof(string[])))
-                {
-                    return type;
-                }
-                throw new SerializationException("Type not allowed in comment library: " + typeName);
-            }
-        }
-
         /// <param name="comment">The comment box the picked entries are pasted into.</param>
         /// <param name="libraryName">The parameter's library file, relative to the program
         /// folder (library\Section.Subsection.Parameter.library).</param>
@@ -87,7 +62,7 @@ namespace CALROTOR.CustomDialogs
             using (Stream openFileStream = File.Open(fileName, FileMode.Open))
             {
                 BinaryFormatter deserializer = new BinaryFormatter();
-                deserializer.Binder = new LibraryBinder();
+                deserializer.Binder = new UserControls.Parameter.LibraryBinder();
                 return (Hashtable)deserializer.Deserialize(openFileStream);
             }
         }

@@ -54,7 +54,7 @@ namespace CALROTOR.UserControls
         /// <summary>
         /// Restricts comment library deserialization to plain data types
         /// </summary>
-        private sealed class LibraryBinder : SerializationBinder
+        internal sealed class LibraryBinder : SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName)
             {

@@ -38,9 +38,7 @@ namespace CALROTOR.UserControls
             {
                 if (_VisibleSection == value)
                     return;
-                frmMain.currentSubObject = null;
-                SubUp.Enabled = false;
-                SubDown.Enabled = false;
+                ForgetFocusedItems();
                 if (_VisibleSection != null)
                 {
                     _VisibleSection.HideSection();
@@ -54,6 +52,20 @@ namespace CALROTOR.UserControls
                     listBox_Sections.SelectedIndex = IndexOfSection(value);
                 }
             }
+        }
+
+        /// <summary>
+        /// The focused subsection or parameter and the comment panel's lists belong to controls
+        /// that a section change disposes.
+        /// </summary>
+        private void ForgetFocusedItems()
+        {
+            frmMain.currentSubObject = null;
+            frmMain.CurrentSelectedParameter = null;
+            frmMain.CommonComment.Items.Clear();
+            frmMain.CurrentComment.Items.Clear();
+            SubUp.Enabled = false;
+            SubDown.Enabled = false;
         }
 
         private int IndexOfSection(Section section)
@@ -107,7 +119,7 @@ namespace CALROTOR.UserControls
         public void LoadSections(CALROTOR.XML.Section[] xmlSections)
         {
             _VisibleSection = null;
-            frmMain.currentSubObject = null;
+            ForgetFocusedItems();
             foreach (Section.ListboxSection item in listBox_Sections.Items)
             {
                 item.sec.Parent = null;
