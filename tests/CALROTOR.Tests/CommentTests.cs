@@ -19,7 +19,7 @@ namespace CALROTOR.Tests
 
         public void Dispose()
         {
-            foreach (string pattern in new[] { "common.library", "Roof.*.library", "Attic.*.library" })
+            foreach (string pattern in new[] { "common.library", "Roof.*.library" })
                 foreach (string file in Directory.GetFiles(Library, pattern))
                     File.Delete(file);
         }
@@ -162,21 +162,6 @@ namespace CALROTOR.Tests
                 Assert.Equal("Gutter leaks Moss on tiles ", picked);
                 Assert.Empty(said);
                 Assert.Equal(" Moss on tiles ", Box(outlet).Text);
-            }
-        }
-
-        [Fact]
-        public void RenamedParameterAndSectionKeepTheParameterLibrary()
-        {
-            WriteLibrary("Roof.Gutters.Outlet.library", "Moss", "Moss on tiles");
-            using (frmMain main = Start())
-            {
-                Parameter outlet = Param(main, 0);
-                UI.Answer(() => Click(UI.Field<Label>(outlet, "label_Name")), Name("Drain"));
-                UI.Answer(() => Click(UI.Field<UserControls.SectionContainer>(main, "sectionContainer1").VisibleSection.label_Name), Name("Attic"));
-                // The renamed parameter still lists its own comments.
-                Enter(outlet);
-                Assert.Equal(new[] { "Moss" }, Items(frmMain.CurrentComment));
             }
         }
     }

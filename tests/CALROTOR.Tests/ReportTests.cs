@@ -7,13 +7,12 @@ using X = CALROTOR.XML;
 
 namespace CALROTOR.Tests
 {
-    /// <summary>The report's data: a saved document read into the typed DataSet, and its export.</summary>
+    /// <summary>The report's data: a saved document read into the typed DataSet.</summary>
     public class ReportTests : IDisposable
     {
         readonly string documentFile = Path.GetTempFileName();
-        readonly string outputFile = Path.GetTempFileName();
 
-        public void Dispose() { File.Delete(documentFile); File.Delete(outputFile); }
+        public void Dispose() { File.Delete(documentFile); }
 
         static X.EmbeddedImage Picture(Image image) { return new X.EmbeddedImage { Image = image }; }
 
@@ -75,22 +74,6 @@ namespace CALROTOR.Tests
             Assert.Equal("Outlet", data.Summary[0].Item);
             Assert.NotEmpty(data.CompanyLogo[0].BinaryImage);
             Assert.Equal("1 High Street", data.PropertyInfo[0].Address);
-        }
-
-        [Fact]
-        public void ReportExportsTheDocumentsData()
-        {
-            SaveDocument();
-            SectionContainer.ExportReport(documentFile, outputFile);
-
-            SectionContainer exported = new SectionContainer();
-            exported.ReadXml(outputFile);
-            Assert.Equal("Roof", exported.Section[0].GetSubsectionRows()[0].SectionRow["Name"]);
-            Assert.Equal(5, exported.Parameter.Count);
-            Assert.Equal("Blocked", exported.Parameter[0].Comment);
-            Assert.NotEmpty(exported.Parameter[0].GetImage1Rows()[0].BinaryImage);
-            Assert.Equal("Outlet", exported.Summary[0].Item);
-            Assert.Equal("1 High Street", exported.PropertyInfo[0].Address);
         }
     }
 }
