@@ -34,7 +34,7 @@ namespace CALROTOR.Tests
         }
 
         // Two sections, numbered as the program numbers them: a simple parameter and a property photo with
-        // pictures in the first, a condition rating without one in the second.
+        // pictures in the first, a condition rating without one and an empty subsection in the second.
         string WriteDocument()
         {
             X.EmbeddedImage none = new X.EmbeddedImage();
@@ -50,7 +50,8 @@ namespace CALROTOR.Tests
                     new X.Section { Name = "Walls", Notes = "", Num = "1", Subsection = new[] {
                         new X.Subsection { Name = "Render", Notes = "", Num = "0", Parameter = new X.Parameter[] {
                             new X.ParameterCondition { Name = "Cracks", Comment = Rtf(""), Notes = Rtf(""), Num = "", Condition = "Poor", ConditionIndex = 2,
-                                Image1 = none, Image2 = none, Image3 = none, Image4 = none } } } } } },
+                                Image1 = none, Image2 = none, Image3 = none, Image4 = none } } },
+                        new X.Subsection { Name = "Plinth", Notes = "", Num = "1", Parameter = new X.Parameter[0] } } } },
                 Summary = new X.Summary[0],
                 CompanyLogo = none,
                 PropertyInfo = new X.PropertyInfo { Address = "1 High Street" },

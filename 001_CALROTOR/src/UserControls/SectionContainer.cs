@@ -133,6 +133,12 @@ namespace CALROTOR.UserControls
                     AddSection(xmlSection);
                 }
             }
+            // Each section is shown once, so that the XML a section gives back no longer depends
+            // on whether the user has viewed it: a viewed section gives it as its controls hold it.
+            foreach (Section.ListboxSection item in listBox_Sections.Items)
+            {
+                VisibleSection = item.sec;
+            }
             if (listBox_Sections.Items.Count > 0)
                 VisibleSection = ((Section.ListboxSection)listBox_Sections.Items[0]).sec;
         }

@@ -66,24 +66,18 @@ namespace CALROTOR.XML
 
                 if (!this.ForbidParamsAdd.Equals(subsection.ForbidParamsAdd)) return false;
 
-                if (this._Parameter != null)
-                {
-                    if (subsection._Parameter == null)
-                        return false;
-
-                    if (this._Parameter.Length != subsection._Parameter.Length)
-                        return false;
-
-                    int index = 0;
-                    foreach (Parameter item in this._Parameter)
-                    {
-                        if (!item.IsEquals(subsection._Parameter[index++]))
-                            return false;
-                    }
-                }
-                else if (subsection._Parameter != null)
-                {
+                // A subsection without parameters is read back from a file with no array at
+                // all, so no array and an empty one are the same.
+                Parameter[] parameters = this._Parameter ?? new Parameter[0];
+                Parameter[] otherParameters = subsection._Parameter ?? new Parameter[0];
+                if (parameters.Length != otherParameters.Length)
                     return false;
+
+                int index = 0;
+                foreach (Parameter item in parameters)
+                {
+                    if (!item.IsEquals(otherParameters[index++]))
+                        return false;
                 }
 
                 return true;
