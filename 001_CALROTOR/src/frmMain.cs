@@ -112,7 +112,6 @@ namespace CALROTOR
         {
             XML.SectionContainer document = new XML.SectionContainer();
             document.Section = sectionContainer1.GetXMLData();
-            document.Summary = sectionContainer1.GetSummaryXMLData();
             document.Conditions = ConditionList.ToArray();
             document.CompanyLogo = openedDocument.CompanyLogo;
             document.PropertyInfo = openedDocument.PropertyInfo;
@@ -153,8 +152,13 @@ namespace CALROTOR
             ShowDocument(document, file);
         }
 
+        /// <summary>
+        /// Writes the document with its summary, which only the written file needs (the
+        /// comparison for changes leaves it out).
+        /// </summary>
         private void WriteDocument(XML.SectionContainer document, string file)
         {
+            document.Summary = sectionContainer1.GetSummaryXMLData();
             XmlSerializer serializer = new XmlSerializer(typeof(XML.SectionContainer));
             using (FileStream stream = File.Create(file))
             {

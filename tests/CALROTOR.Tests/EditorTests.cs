@@ -235,12 +235,15 @@ namespace CALROTOR.Tests
             AssertShownInOrder(hatch.Parameters);
         }
 
-        [Fact]
-        public void RenamedParameterChecksTheNameAndCopiesItsLibraryFile()
+        // The basic row's own rename, and the one the simple and condition rows share.
+        [Theory]
+        [InlineData(2)]
+        [InlineData(0)]
+        public void RenamedParameterChecksTheNameAndCopiesItsLibraryFile(int type)
         {
             Subsection hatch = AddSubsection(AddSection("Loft"), "Hatch");
             Get<Label>(AddParameter(hatch, 0), "label_Name").Text = "Ladder";
-            Label name = Get<Label>(AddParameter(hatch, 2), "label_Name");
+            Label name = Get<Label>(AddParameter(hatch, type), "label_Name");
             string old = Path.Combine(Library, "Loft.Hatch." + name.Text + ".library");
             File.WriteAllText(old, "comments");
             Assert.Equal(new[] { "Parameter Name", "A parameter with the same name already exists.", "Parameter Name", Invalid, "Parameter Name" },

@@ -423,6 +423,74 @@ namespace CALROTOR.UserControls
             SectionContainer.AuthorizeCheck = false;
         }
 
+        /// <summary>
+        /// The parameter's own comment library file, relative to the program folder:
+        /// library\Section.Subsection.Parameter.library.
+        /// </summary>
+        protected string LibraryFileName(string name)
+        {
+            return "library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + name + ".library";
+        }
+
+        /// <summary>
+        /// Asks a new name for the row with the checks of the basic row (no other parameter of the
+        /// subsection with that name, no character barred from file names) and copies the row's
+        /// library file to the new name before the label takes it.
+        /// </summary>
+        protected void AskNewName(Label label_Name)
+        {
+            try
+            {
+                CustomDialogs.frmInsertText Dlg = new CustomDialogs.frmInsertText(50);
+                Dlg.XTTitleText = "Parameter Name";
+                Dlg.XTLabelText = "Please insert the parameter name";
+                Dlg.XTValue = label_Name.Text;
+                while (Dlg.ShowDialog() == DialogResult.OK)
+                {
+                    bool OK = true;
+                    if (Dlg.XTValue.Trim().Length != 0)
+                    {
+                        foreach (Parameter param in ParentSubsection.Parameters)
+                            if (!param.Equals(this) && param.ParamName.Trim().Equals(Dlg.XTValue.Trim()))
+                            {
+                                MessageBox.Show("A parameter with the same name already exists.");
+                                OK = false;
+                                break;
+                            }
+                    }
+
+                    if (Dlg.XTValue.IndexOfAny(new char[] { '\\', '/', ':', '*', '>', '<', '"', '?', '|' }) >= 0)
+                        MessageBox.Show("Invalid Name. The name cannot contain any of the following characters \\ / : * < > \" ? |");
+                    else if (OK)
+                        break;
+                }
+                if (Dlg.DialogResult != DialogResult.OK)
+                    return;
+
+                string tempname = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(tempname);
+                foreach (System.IO.FileInfo ToRenameLibFile in dirInfo.GetFiles(LibraryFileName(label_Name.Text)))
+                {
+                    string[] tempNameParts = ToRenameLibFile.Name.Split('.');
+                    string newFileName = tempNameParts[0] + "." + tempNameParts[1] + "." + Dlg.XTValue + ".library";
+                    if (!ToRenameLibFile.Name.Equals(newFileName))
+                    {
+                        newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
+                        if (System.IO.File.Exists(newFileName))
+                        {
+                            System.IO.File.Delete(newFileName);
+                        }
+                        ToRenameLibFile.CopyTo(newFileName);
+                    }
+                }
+                label_Name.Text = Dlg.XTValue;
+            }
+            finally
+            {
+                label_Name.Focus();
+            }
+        }
+
         public RichTextBox rtb_Comment_Select;
 
         private void rtb_Comment_TextChanged(object sender, EventArgs e)

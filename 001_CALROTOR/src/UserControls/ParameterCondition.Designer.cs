@@ -31,7 +31,7 @@ namespace CALROTOR.UserControls
         public void InitializeComponent_Custom(System.Windows.Forms.Control Parent)
         {
             InitializeComponent();
-            pictureBoxes = new System.Windows.Forms.PictureBox[] { pictureBox1, pictureBox2, pictureBox3, pictureBox4 };
+            pictures = new ParameterPictures(checkBox_ShowInSummary, pictureBox1, pictureBox2, pictureBox3, pictureBox4);
             this.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.Parent = Parent;
             rtb_Comment.ContextMenuStrip = frmMain.MainToolBarEditor.ToolBarContextMenuStrip;
@@ -289,7 +289,6 @@ namespace CALROTOR.UserControls
             this.pictureBox1.Size = new System.Drawing.Size(80, 60);
             this.pictureBox1.TabIndex = 0;
             this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox_Click);
             // 
             // pictureBox2
             // 
@@ -301,7 +300,6 @@ namespace CALROTOR.UserControls
             this.pictureBox2.Size = new System.Drawing.Size(80, 60);
             this.pictureBox2.TabIndex = 1;
             this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox_Click);
             // 
             // pictureBox3
             // 
@@ -313,7 +311,6 @@ namespace CALROTOR.UserControls
             this.pictureBox3.Size = new System.Drawing.Size(80, 60);
             this.pictureBox3.TabIndex = 2;
             this.pictureBox3.TabStop = false;
-            this.pictureBox3.Click += new System.EventHandler(this.pictureBox_Click);
             // 
             // pictureBox4
             // 
@@ -325,7 +322,6 @@ namespace CALROTOR.UserControls
             this.pictureBox4.Size = new System.Drawing.Size(80, 60);
             this.pictureBox4.TabIndex = 3;
             this.pictureBox4.TabStop = false;
-            this.pictureBox4.Click += new System.EventHandler(this.pictureBox_Click);
             // 
             // ParameterCondition
             // 

@@ -1,8 +1,4 @@
-using CALROTOR.CustomDialogs;
 using System;
-using System.Drawing;
-using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace CALROTOR.UserControls
@@ -10,15 +6,9 @@ namespace CALROTOR.UserControls
     public partial class ParameterSimple : Parameter
     {
         /// <summary>
-        /// The four picture boxes, in the order of Image1 to Image4.
+        /// Image1 to Image4 of the row.
         /// </summary>
-        private PictureBox[] pictureBoxes;
-
-        /// <summary>
-        /// The full-size pictures written to the document; null where a box holds no picture.
-        /// The boxes only show scaled copies.
-        /// </summary>
-        private Image[] images = new Image[4];
+        private ParameterPictures pictures;
 
         /// <summary>
         /// Builds a row inside the parent subsection's container, as the basic row does; a null
@@ -35,36 +25,11 @@ namespace CALROTOR.UserControls
                 RtfText.Load(rtb_Comment, xmlParameterSimple.Comment);
                 RtfText.Load(rtb_Notes, xmlParameterSimple.Notes);
                 checkBox_ShowInSummary.Checked = xmlParameterSimple.ShowInSummary;
-                LoadImage(0, xmlParameterSimple.Image1);
-                LoadImage(1, xmlParameterSimple.Image2);
-                LoadImage(2, xmlParameterSimple.Image3);
-                LoadImage(3, xmlParameterSimple.Image4);
+                pictures.LoadImage(0, xmlParameterSimple.Image1);
+                pictures.LoadImage(1, xmlParameterSimple.Image2);
+                pictures.LoadImage(2, xmlParameterSimple.Image3);
+                pictures.LoadImage(3, xmlParameterSimple.Image4);
             }
-        }
-
-        /// <summary>
-        /// Keeps a picture read from the document at full size and shows it scaled in its box.
-        /// </summary>
-        private void LoadImage(int index, XML.EmbeddedImage embeddedImage)
-        {
-            if (embeddedImage != null && embeddedImage.Image != null)
-            {
-                images[index] = embeddedImage.Image;
-                AddImage(pictureBoxes[index], images[index]);
-            }
-        }
-
-        /// <summary>
-        /// Shows the image in the picture box, stretched to the box's size.
-        /// </summary>
-        private void AddImage(PictureBox pctBox, Image originalImage)
-        {
-            Bitmap bmp = new Bitmap(pctBox.Width, pctBox.Height);
-            Graphics gp = Graphics.FromImage(bmp);
-            gp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-            gp.DrawImage(originalImage, 0, 0, pctBox.Width, pctBox.Height);
-            gp.Dispose();
-            pctBox.Image = bmp;
         }
 
         public override XML.Parameter GetXMLData()
@@ -76,14 +41,10 @@ namespace CALROTOR.UserControls
             ps.Num = "";
             ps.ShowInSummary = checkBox_ShowInSummary.Checked;
 
-            ps.Image1 = new XML.EmbeddedImage();
-            ps.Image1.Image = images[0];
-            ps.Image2 = new XML.EmbeddedImage();
-            ps.Image2.Image = images[1];
-            ps.Image3 = new XML.EmbeddedImage();
-            ps.Image3.Image = images[2];
-            ps.Image4 = new XML.EmbeddedImage();
-            ps.Image4.Image = images[3];
+            ps.Image1 = pictures.GetXMLData(0);
+            ps.Image2 = pictures.GetXMLData(1);
+            ps.Image3 = pictures.GetXMLData(2);
+            ps.Image4 = pictures.GetXMLData(3);
             return ps;
         }
 
@@ -111,62 +72,7 @@ namespace CALROTOR.UserControls
 
         private void label_Name_Click(object sender, EventArgs e)
         {
-            try
-            {
-                CustomDialogs.frmInsertText Dlg = new CustomDialogs.frmInsertText(50);
-                Dlg.XTTitleText = "Parameter Name";
-                Dlg.XTLabelText = "Please insert the parameter name";
-                Dlg.XTValue = label_Name.Text;
-                // The same checks as the basic row: no duplicate in the subsection and no
-                // character barred from file names, since the name is part of a library file name.
-                while (Dlg.ShowDialog() == DialogResult.OK)
-                {
-                    bool OK = true;
-                    if (Dlg.XTValue.Trim().Length != 0)
-                    {
-                        foreach (Parameter param in ParentSubsection.Parameters)
-                            if (!param.Equals(this) && param.ParamName.Trim().Equals(Dlg.XTValue.Trim()))
-                            {
-                                MessageBox.Show("A parameter with the same name already exists.");
-                                OK = false;
-                                break;
-                            }
-                    }
-
-                    if (Dlg.XTValue.Contains('\\') || Dlg.XTValue.Contains('/') || Dlg.XTValue.Contains(':') || Dlg.XTValue.Contains('*') || Dlg.XTValue.Contains('>') || Dlg.XTValue.Contains('<') || Dlg.XTValue.Contains('"') || Dlg.XTValue.Contains('?') || Dlg.XTValue.Contains('|'))
-                        MessageBox.Show("Invalid Name. The name cannot contain any of the following characters \\ / : * < > \" ? |");
-                    else if (OK)
-                        break;
-                }
-                if (Dlg.DialogResult != DialogResult.OK)
-                    return;
-
-                string tempname = Path.GetDirectoryName(Application.ExecutablePath);
-                DirectoryInfo dirInfo = new DirectoryInfo(tempname);
-
-                // The library file of the old name is copied to the new name before the label
-                // changes.
-                FileInfo[] ToRenameLibFiles = dirInfo.GetFiles("library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library");
-                foreach (FileInfo ToRenameLibFile in ToRenameLibFiles)
-                {
-                    string[] tempNameParts = ToRenameLibFile.Name.Split('.');
-                    string newFileName = tempNameParts[0] + "." + tempNameParts[1] + "." + Dlg.XTValue + ".library";
-                    if (!ToRenameLibFile.Name.Equals(newFileName))
-                    {
-                        newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
-                        if (File.Exists(newFileName))
-                        {
-                            File.Delete(newFileName);
-                        }
-                        ToRenameLibFile.CopyTo(newFileName);
-                    }
-                }
-                label_Name.Text = Dlg.XTValue;
-            }
-            finally
-            {
-                label_Name.Focus();
-            }
+            AskNewName(label_Name);
         }
 
         private void label_Name_TextChanged(object sender, EventArgs e)
@@ -182,7 +88,7 @@ namespace CALROTOR.UserControls
             try
             {
                 label1.Focus();
-                string LibName = "library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library";
+                string LibName = LibraryFileName(label_Name.Text);
                 CustomDialogs.frmCommentLibrary commentLibraryForm = new CustomDialogs.frmCommentLibrary(ref rtb_Comment, LibName);
                 commentLibraryForm.Text = string.Format("Comment Library - {0}", label_Name.Text);
                 commentLibraryForm.ShowDialog();
@@ -200,41 +106,9 @@ namespace CALROTOR.UserControls
             if (frmMain.ShowCommentMainPage)
             {
                 frmMain.CurrentSelectedParameter = this;
-                string LibName = "library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library";
+                string LibName = LibraryFileName(label_Name.Text);
                 rtb_Comment_Select = rtb_Comment;
                 loadCommentLibrary(LibName);
-            }
-        }
-
-        /// <summary>
-        /// Opens the drawing dialog over the clicked box's picture. OK takes the drawing the dialog
-        /// saved to tempImage.jpg; Ignore (its Remove button) clears the box.
-        /// </summary>
-        private void pictureBox_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                PictureBox pctBox = (PictureBox)sender;
-                int index = Array.IndexOf(pictureBoxes, pctBox);
-                frmDrawing f = new frmDrawing(images[index]);
-
-                f.ShowDialog();
-                if (f.DialogResult == DialogResult.OK)
-                {
-                    // Read through the bytes so that the file is not left locked.
-                    images[index] = Image.FromStream(new MemoryStream(File.ReadAllBytes("tempImage.jpg")));
-                    AddImage(pctBox, images[index]);
-                }
-                else if (f.DialogResult == DialogResult.Ignore)
-                {
-                    images[index] = null;
-                    pctBox.Image = null;
-                    pctBox.Refresh();
-                }
-            }
-            finally
-            {
-                checkBox_ShowInSummary.Focus();
             }
         }
     }
