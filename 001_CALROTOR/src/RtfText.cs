@@ -25,6 +25,16 @@ namespace CALROTOR
         }
 
         /// <summary>
+        /// RTF whose last paragraph ends with \par, as Windows' RichTextBox always writes it; Mono's
+        /// leaves it out once the box has been emptied and written in again.
+        /// </summary>
+        public static string EndParagraph(string rtf)
+        {
+            int end = rtf.LastIndexOf('}');
+            return rtf.Substring(0, end).TrimEnd().EndsWith("\\par") ? rtf : rtf.Insert(end, "\\par\n");
+        }
+
+        /// <summary>
         /// The box's RTF in the form it reads back in after a load. Mono writes typed text a little
         /// differently from the same text loaded (it keeps font sizes in whole points and spaces
         /// its control words otherwise), and that form reads back the same every time.

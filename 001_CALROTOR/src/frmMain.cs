@@ -82,8 +82,17 @@ namespace CALROTOR
             ShowCommentMainPage = menuItem_CommentPanel.Checked;
 
             NewDocument();
-            if (argFile != null)
-                OpenDocument(argFile);
+            // Opened before Application.Run, where no UI-thread handler catches yet: an unreadable
+            // file is shown as File > Open shows it, and the empty document stays.
+            try
+            {
+                if (argFile != null)
+                    OpenDocument(argFile);
+            }
+            catch (Exception e)
+            {
+                UIThreadException(this, new ThreadExceptionEventArgs(e));
+            }
         }
 
         /// <summary>

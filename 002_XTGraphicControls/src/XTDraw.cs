@@ -509,7 +509,7 @@ namespace XTGraphicControls
                 // alternating the two restores the original order.
                 ListOfRedoShapes.Insert(ListOfRedoShapes.Count, ListOfShapes.Last());
                 ListOfShapes.RemoveAt(ListOfShapes.Count - 1);
-                this.Invalidate(true);
+                this.splitContainer1.Panel1.Invalidate(true);
             }
         }
 
@@ -519,7 +519,7 @@ namespace XTGraphicControls
             {
                 ListOfShapes.Insert(ListOfShapes.Count, ListOfRedoShapes.Last());
                 ListOfRedoShapes.RemoveAt(ListOfRedoShapes.Count - 1);
-                this.Invalidate(true);
+                this.splitContainer1.Panel1.Invalidate(true);
             }
         }
 

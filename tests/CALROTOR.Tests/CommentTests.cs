@@ -78,7 +78,10 @@ namespace CALROTOR.Tests
             using (frmMain main = Start())
             {
                 Parameter ridge = Param(main, 1);
-                Box(ridge).Text = "Gutter leaks";
+                // Typed over the box's text, which Mono's box then writes without its last \par.
+                Box(ridge).Text = "Gutter";
+                Box(ridge).SelectAll();
+                Box(ridge).SelectedText = "Gutter leaks.";
                 System.Collections.Generic.List<string> said = null;
                 UI.Answer(() => Click(UI.Field<Label>(ridge, "label1")), UI.With("frmCommentLibrary", f =>
                 {
@@ -97,6 +100,12 @@ namespace CALROTOR.Tests
                 Enter(ridge);
                 Assert.Equal(new[] { "Leak" }, Items(frmMain.CommonComment));
                 Assert.Equal(new[] { "Own" }, Items(frmMain.CurrentComment));
+                // A stored entry is picked whole and unpicked again.
+                Box(ridge).Text = "";
+                Pick(frmMain.CurrentComment, "Own", true);
+                Assert.Equal("Gutter leaks. ", Box(ridge).Text);
+                Assert.Empty(UI.Answer(() => Pick(frmMain.CurrentComment, "Own", false), UI.MessageBox(DialogResult.OK)));
+                Assert.Equal(" ", Box(ridge).Text);
             }
         }
 

@@ -255,6 +255,15 @@ namespace CALROTOR.Tests
             Assert.Equal("Steps", name.Text);
         }
 
+        // A nameless description row is the summary's free text: a blank name is taken at once.
+        [Fact]
+        public void DescriptionParameterTakesABlankName()
+        {
+            Label name = Get<Label>(AddParameter(AddSubsection(AddSection("Loft"), "Hatch"), 3), "label_Name");
+            Assert.Equal(new[] { "Parameter Name" }, UI.Answer(() => ClickOn(name), Name(""), Cancel));
+            Assert.Equal("", name.Text);
+        }
+
         [Fact]
         public void ParametersAreRemovedAfterYes()
         {

@@ -246,6 +246,11 @@ namespace CALROTOR.Tests
             string broken = Path.Combine(folder, "broken.xml");
             File.WriteAllText(broken, "no document");
             string message = null;
+            var ok = UI.With("UnhandledExceptionDialog", f =>
+            {
+                message = f.Controls.Find("label_Message", true)[0].Text;
+                ((Button)f.Controls.Find("button_OK", true)[0]).PerformClick();
+            });
             Application.ThreadException += frmMain.UIThreadException;
             try
             {
@@ -257,14 +262,19 @@ namespace CALROTOR.Tests
                         file.ShowDropDown();
                         Click(file.DropDown, file.DropDownItems["menuItem_Open"]);
                         Until(() => message != null, 10000);
-                    }, FileDialog(main, "openFileDialog1", broken), UI.With("UnhandledExceptionDialog", f =>
-                    {
-                        message = f.Controls.Find("label_Message", true)[0].Text;
-                        ((Button)f.Controls.Find("button_OK", true)[0]).PerformClick();
-                    }));
+                    }, FileDialog(main, "openFileDialog1", broken), ok);
                     Assert.Equal("There is an error in XML document (1, 1).", message);
                     Assert.True(main.Visible);
                     Assert.Equal("CALROTOR - New Document", main.Text);
+                }
+                // Started with that file, the program shows the same, then the empty document.
+                message = null;
+                frmMain started = null;
+                UI.Answer(() => started = UI.Start(broken), ok);
+                using (started)
+                {
+                    Assert.Equal("There is an error in XML document (1, 1).", message);
+                    Assert.Equal("CALROTOR - New Document", started.Text);
                 }
             }
             finally

@@ -88,17 +88,19 @@ namespace CALROTOR.Tests
         [Fact]
         public void SpellCheckWalksEveryFieldAndTheEditorShowsTheCorrections()
         {
-            using (frmMain main = Start("Chimny", "Guters full", "Guters", "Wrok done", "Plumbng fine", "Guters, Plumbng", "Guters"))
+            // A changed word is changed whole, in the texts and in the comments' RTF, not inside other words.
+            using (frmMain main = Start("Chimny", "Guters full ot bottom", "Guters", "Wrok done", "Plumbng fine", "Guters, Plumbng ot rotten", "Guters"))
             {
                 List<string[]> shown = SpellCheck(main,
                     Tuple.Create<string, Action<Form>>("Chimny", f => { Find<ListBox>(f, "listBox1").SelectedItem = "Chimney"; Find<Button>(f, "button_OK").PerformClick(); }),
                     Change("Guters", "button_changeAll", "Gutters"),
+                    Change("ot", "button_changeAll", "to"),
                     Press("Wrok", "button_Ignore"),
                     Press("Plumbng", "button_IgnoreAll"));
-                Assert.Equal(new[] { "Chimny", "Guters", "Wrok", "Plumbng" }, shown.Select(s => s[0]));
-                Assert.Equal(new[] { "Chimny", "Guters full", "Wrok done", "Plumbng fine" }, shown.Select(s => s[1]));
+                Assert.Equal(new[] { "Chimny", "Guters", "ot", "Wrok", "Plumbng" }, shown.Select(s => s[0]));
+                Assert.Equal(new[] { "Chimny", "Guters full ot bottom", "Guters full ot bottom", "Wrok done", "Plumbng fine" }, shown.Select(s => s[1]));
                 Assert.Contains("Chimney", shown[0][2].Split(','));
-                Assert.Equal(new[] { "Chimney", "Gutters full", "Gutters", "Wrok done", "Plumbng fine", "Gutters, Plumbng", "Gutters", "Gutters" }, Editor(main));
+                Assert.Equal(new[] { "Chimney", "Gutters full to bottom", "Gutters", "Wrok done", "Plumbng fine", "Gutters, Plumbng to rotten", "Gutters", "Gutters" }, Editor(main));
             }
         }
 

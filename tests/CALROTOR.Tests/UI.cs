@@ -45,6 +45,8 @@ namespace CALROTOR.Tests
                 if (form == null)
                     return;
                 answered = form;
+                // Once hidden, the same form shown again (a prompt asking again) is a new question.
+                form.VisibleChanged += delegate { if (!form.Visible && answered == form) answered = null; };
                 var answer = pending.Dequeue();
                 object text = Field(form, "msgbox_text");
                 seen.Add(text != null ? text.ToString() : form.Text);

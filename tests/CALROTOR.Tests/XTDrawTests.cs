@@ -141,12 +141,17 @@ namespace CALROTOR.Tests
             Drag(20, 60, 150, 60);
             Assert.True(undo.Enabled && !redo.Enabled);
 
+            // The drawing surface is repainted each time, so the screen shows what is saved.
+            int repaints = 0;
+            panel.Invalidated += delegate { repaints++; };
             Click("radioButton_undo");
             Assert.True(!undo.Enabled && redo.Enabled);
+            Assert.Equal(1, repaints);
             using (Bitmap b = Save()) Assert.Equal(0, Column(b, 80, Color.Red));
 
             Click("radioButton_redo");
             Assert.True(undo.Enabled && !redo.Enabled);
+            Assert.Equal(2, repaints);
             using (Bitmap b = Save()) Assert.Equal(3, Column(b, 80, Color.Red));
 
             Click("radioButton_undo");

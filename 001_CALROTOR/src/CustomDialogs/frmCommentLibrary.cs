@@ -124,7 +124,8 @@ namespace CALROTOR.CustomDialogs
             if (Dlg.DialogResult != DialogResult.OK)
                 return;
 
-            table.Add(Dlg.XTValue.Trim(), _Comment.Rtf);
+            // A picked entry's last \par becomes the separating space (CommentContent.appendRTF).
+            table.Add(Dlg.XTValue.Trim(), RtfText.EndParagraph(_Comment.Rtf));
             writeLibrary(table, fileName);
             fillList(listBox, table, picked);
         }

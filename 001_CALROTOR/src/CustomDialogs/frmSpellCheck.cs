@@ -8,6 +8,7 @@ namespace CALROTOR.CustomDialogs
     using System.Runtime.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Threading;
     using System.Windows.Forms;
     using System.IO;
@@ -174,10 +175,10 @@ namespace CALROTOR.CustomDialogs
 
                         // Replace changes every occurrence of the word in the whole field, not
                         // only the one in this line.
-                        StringToCheck = StringToCheck.Replace(wordTrimmed, _PassString);
+                        StringToCheck = ReplaceWord(StringToCheck, wordTrimmed, _PassString);
                         // The same replacement is made in the RTF source, so the returned value
                         // keeps its formatting.
-                        RTFStringToCheck = RTFStringToCheck.Replace(wordTrimmed, _PassString);
+                        RTFStringToCheck = ReplaceWord(RTFStringToCheck, wordTrimmed, _PassString);
 
                     }
                 }
@@ -232,12 +233,21 @@ namespace CALROTOR.CustomDialogs
                                 
                         }
 
-                        StringToCheck = StringToCheck.Replace(wordTrimmed, _PassString);
+                        StringToCheck = ReplaceWord(StringToCheck, wordTrimmed, _PassString);
 
                     }
                 }
             }
             return StringToCheck;
+        }
+
+        /// <summary>
+        /// Replaces the word where it stands whole: not inside another word, nor as an RTF control
+        /// word after a backslash.
+        /// </summary>
+        private static string ReplaceWord(string text, string word, string replacement)
+        {
+            return Regex.Replace(text, @"(?<![\w\\])" + Regex.Escape(word) + @"(?!\w)", match => replacement);
         }
 
         /// <summary>

@@ -120,6 +120,8 @@ namespace CALROTOR.UserControls
                         else if (OK)
                             break;
                     }
+                    else
+                        break;
                 }
                 if (Dlg.DialogResult != DialogResult.OK)
                     return;
