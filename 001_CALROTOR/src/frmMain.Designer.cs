@@ -78,21 +78,18 @@ namespace CALROTOR
             // menuItem_New
             // 
             this.menuItem_New.Name = "menuItem_New";
-            this.menuItem_New.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N)));
             this.menuItem_New.Text = "&New";
             this.menuItem_New.Click += new System.EventHandler(this.menuItem_New_Click);
             // 
             // menuItem_Open
             // 
             this.menuItem_Open.Name = "menuItem_Open";
-            this.menuItem_Open.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.O)));
             this.menuItem_Open.Text = "&Open...";
             this.menuItem_Open.Click += new System.EventHandler(this.menuItem_Open_Click);
             // 
             // menuItem_Save
             // 
             this.menuItem_Save.Name = "menuItem_Save";
-            this.menuItem_Save.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S)));
             this.menuItem_Save.Text = "&Save";
             this.menuItem_Save.Click += new System.EventHandler(this.menuItem_Save_Click);
             // 
@@ -125,7 +122,6 @@ namespace CALROTOR
             // menuItem_SpellCheck
             // 
             this.menuItem_SpellCheck.Name = "menuItem_SpellCheck";
-            this.menuItem_SpellCheck.ShortcutKeys = System.Windows.Forms.Keys.F7;
             this.menuItem_SpellCheck.Text = "&Spell Check";
             this.menuItem_SpellCheck.Click += new System.EventHandler(this.menuItem_SpellCheck_Click);
             // 

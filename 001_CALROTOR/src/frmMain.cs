@@ -41,11 +41,6 @@ namespace CALROTOR
             {
                 return _Name == null ? 0 : _Name.GetHashCode();
             }
-
-            public override string ToString()
-            {
-                return _Name;
-            }
         }
 
         /// <summary>

@@ -30,11 +30,7 @@ namespace CALROTOR.UserControls
                 RtfText.Load(rtb_Comment, xmlParameterCondition.Comment);
                 RtfText.Load(rtb_Notes, xmlParameterCondition.Notes);
                 checkBox_ShowInSummary.Checked = xmlParameterCondition.ShowInSummary;
-                // An index outside the document's list leaves no condition picked.
-                if (xmlParameterCondition.ConditionIndex >= 0 && xmlParameterCondition.ConditionIndex < comboBox_Condition.Items.Count)
-                {
-                    comboBox_Condition.SelectedIndex = xmlParameterCondition.ConditionIndex;
-                }
+                comboBox_Condition.SelectedIndex = xmlParameterCondition.ConditionIndex;
                 pictures.LoadImage(0, xmlParameterCondition.Image1);
                 pictures.LoadImage(1, xmlParameterCondition.Image2);
                 pictures.LoadImage(2, xmlParameterCondition.Image3);

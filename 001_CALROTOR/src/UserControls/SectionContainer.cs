@@ -224,12 +224,12 @@ namespace CALROTOR.UserControls
         {
             Subsection subsection = frmMain.currentSubObject as Subsection;
             Parameter parameter = frmMain.currentSubObject as Parameter;
-            if (subsection != null && subsection.ParentSection != null)
+            if (subsection != null)
             {
                 subsection.ParentSection.MoveSubSection(subsection, movingstep);
                 subsection.InvokeSubsectionFocus();
             }
-            else if (parameter != null && parameter.ParentSubsection != null)
+            else if (parameter != null)
             {
                 parameter.ParentSubsection.MoveParameter(parameter, movingstep);
                 parameter.InvokeParameterFocus();
