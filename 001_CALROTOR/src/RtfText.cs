@@ -26,7 +26,7 @@ namespace CALROTOR
 
         /// <summary>
         /// RTF whose last paragraph ends with \par, as Windows' RichTextBox always writes it; Mono's
-        /// leaves it out once the box has been emptied and written in again.
+        /// leaves it out once text has been written over a selection in the box.
         /// </summary>
         public static string EndParagraph(string rtf)
         {
