@@ -21,7 +21,7 @@ namespace CALROTOR
             if (index >= 0 && (index + 4 == rtf.Length || !char.IsLetter(rtf[index + 4])))
                 rtf = rtf.Remove(index, 4);
             IntPtr handle = box.Handle;
-            box.Rtf = rtf;
+            box.Rtf = rtf ?? "";
         }
 
         /// <summary>

@@ -276,8 +276,8 @@ namespace XTGraphicControls
         /// </summary>
         private void DrawingSurfaceControl_MouseUp(object sender, MouseEventArgs e)
         {
-            // TEXT mode never has an active shape, so it is tested separately. In ARROW mode no
-            // case matches, so a shape picked on mouse down stays active.
+            // TEXT mode never has an active shape, so it is tested separately. In ARROW mode a
+            // shape picked on mouse down is let go here.
             if (ActiveShape != null || DrawingMode == XTDrawingMode.TEXT)
             {
                 switch (DrawingMode)
@@ -332,6 +332,7 @@ namespace XTGraphicControls
                             text = textbox;
                         }
                         break;
+                    case XTDrawingMode.ARROW:
                     case XTDrawingMode.DELETE:
                         this.ActiveShape = null;
                         break;
@@ -381,6 +382,7 @@ namespace XTGraphicControls
             this.splitContainer1.Panel1.DrawToBitmap(finalimage, rect);
 
             finalimage.Save(path);
+            finalimage.Dispose();
         }
 
         public void LoadImage(string path)
@@ -397,7 +399,9 @@ namespace XTGraphicControls
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             g.DrawImage(loadedImage, 0, 0, splitContainer1.Panel1.Width, splitContainer1.Panel1.Height);
             g.Dispose();
+            loadedImage.Dispose();
 
+            splitContainer1.Panel1.BackgroundImage?.Dispose();
             splitContainer1.Panel1.BackgroundImage = bmpresized;
         }
 
@@ -414,6 +418,7 @@ namespace XTGraphicControls
             g.DrawImage(loadedImage, 0, 0, splitContainer1.Panel1.Width, splitContainer1.Panel1.Height);
             g.Dispose();
 
+            splitContainer1.Panel1.BackgroundImage?.Dispose();
             splitContainer1.Panel1.BackgroundImage = bmpresized;
         }
 
@@ -448,7 +453,9 @@ namespace XTGraphicControls
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
                 g.DrawImage(loadedImage, 0, 0, splitContainer1.Panel1.Width, splitContainer1.Panel1.Height);
                 g.Dispose();
+                loadedImage.Dispose();
 
+                splitContainer1.Panel1.BackgroundImage?.Dispose();
                 splitContainer1.Panel1.BackgroundImage = bmpresized;
             }
         }

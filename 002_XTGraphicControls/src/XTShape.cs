@@ -39,9 +39,11 @@ namespace XTGraphicControls
 		{
 			// The pen width widens the clickable band, so a point within half of LineWidth of the
 			// outline counts as a hit.
-			Pen p = new Pen(Color.Black, LineWidth);
-			if (MainGraphicsPath.IsOutlineVisible(P, p)) return true;
-			return false;
+			using (Pen p = new Pen(Color.Black, LineWidth))
+			{
+				if (MainGraphicsPath.IsOutlineVisible(P, p)) return true;
+				return false;
+			}
 		}
         #endregion
     }

@@ -101,6 +101,11 @@ namespace CALROTOR.Tests
             Assert.Equal("comments", File.ReadAllText(Path.Combine(Library, "Loft Space.Hatch.Ladder.library")));
             Assert.False(File.Exists(Path.Combine(Library, "Loft Space.Eaves.Gutter.library")), "section Loft2's library copied");
             Assert.True(File.Exists(old));
+
+            // Dots in the old name or the new one.
+            UI.Answer(() => ClickOn(loft.label_Name), Name("Loft No. 2"));
+            UI.Answer(() => ClickOn(loft.label_Name), Name("Loft Attic"));
+            Assert.Equal("comments", File.ReadAllText(Path.Combine(Library, "Loft Attic.Hatch.Ladder.library")));
         }
 
         [Fact]
@@ -235,21 +240,23 @@ namespace CALROTOR.Tests
             AssertShownInOrder(hatch.Parameters);
         }
 
-        // The basic row's own rename, and the one the simple and condition rows share.
+        // The basic and description rows' own renames, and the one the simple and condition rows
+        // share, in a section whose name holds a dot.
         [Theory]
         [InlineData(2)]
+        [InlineData(3)]
         [InlineData(0)]
         public void RenamedParameterChecksTheNameAndCopiesItsLibraryFile(int type)
         {
-            Subsection hatch = AddSubsection(AddSection("Loft"), "Hatch");
+            Subsection hatch = AddSubsection(AddSection("Loft No. 2"), "Hatch");
             Get<Label>(AddParameter(hatch, 0), "label_Name").Text = "Ladder";
             Label name = Get<Label>(AddParameter(hatch, type), "label_Name");
-            string old = Path.Combine(Library, "Loft.Hatch." + name.Text + ".library");
+            string old = Path.Combine(Library, "Loft No. 2.Hatch." + name.Text + ".library");
             File.WriteAllText(old, "comments");
             Assert.Equal(new[] { "Parameter Name", "A parameter with the same name already exists.", "Parameter Name", Invalid, "Parameter Name" },
                 UI.Answer(() => ClickOn(name), Name(" Ladder "), Ok, Name("Steps*"), Ok, Name("Steps")));
             Assert.Equal("Steps", hatch.Parameters[1].ParamName);
-            Assert.Equal("comments", File.ReadAllText(Path.Combine(Library, "Loft.Hatch.Steps.library")));
+            Assert.Equal("comments", File.ReadAllText(Path.Combine(Library, "Loft No. 2.Hatch.Steps.library")));
             Assert.True(File.Exists(old));
             UI.Answer(() => ClickOn(name), Cancel);
             Assert.Equal("Steps", name.Text);

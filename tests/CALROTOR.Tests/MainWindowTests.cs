@@ -112,6 +112,15 @@ namespace CALROTOR.Tests
                 Assert.Empty(UI.Answer(() => UI.Menu(main, "menuItem_Exit"), UI.MessageBox(DialogResult.Cancel)));
                 Assert.True(main.IsDisposed);
             }
+            // A parameter written without a comment opens with an empty one.
+            string bare = Path.Combine(folder, "bare.xml");
+            using (FileStream stream = File.Create(bare))
+                new XmlSerializer(typeof(X.SectionContainer)).Serialize(stream, new X.SectionContainer { Section = new[] { new X.Section { Name = "Roof", Notes = "", Num = "0",
+                    Subsection = new[] { new X.Subsection { Name = "Gutters", Notes = "", Num = "0", Parameter = new X.Parameter[] { new X.ParameterBasic { Name = "Outlet" } } } } } } });
+            frmMain opened = null;
+            Assert.Empty(UI.Answer(() => opened = UI.Start(bare), UI.Click("UnhandledExceptionDialog", "button_OK")));
+            using (opened)
+                Assert.Equal("Outlet", Assert.Single(Assert.Single(Editor(opened).VisibleSection.Subsections).Parameters).ParamName);
         }
 
         [Fact]

@@ -88,31 +88,44 @@ namespace CALROTOR.Tests
         [Fact]
         public void SpellCheckWalksEveryFieldAndTheEditorShowsTheCorrections()
         {
-            // A changed word is changed whole, in the texts and in the comments' RTF, not inside other words.
-            using (frmMain main = Start("Chimny", "Guters full ot bottom", "Guters", "Wrok done", "Plumbng fine", "Guters, Plumbng ot rotten", "Guters"))
+            // A changed word is changed whole, in the texts and in the comments' RTF, not inside other words;
+            // letters outside ASCII are kept.
+            using (frmMain main = Start("Chimny", "Guters full ot bottom", "Guters", "Wrok done by the café", "Plumbng fine", "Guters, Plumbng ot rotten", "Guters"))
             {
                 List<string[]> shown = SpellCheck(main,
                     Tuple.Create<string, Action<Form>>("Chimny", f => { Find<ListBox>(f, "listBox1").SelectedItem = "Chimney"; Find<Button>(f, "button_OK").PerformClick(); }),
                     Change("Guters", "button_changeAll", "Gutters"),
                     Change("ot", "button_changeAll", "to"),
                     Press("Wrok", "button_Ignore"),
+                    Press("caf", "button_Ignore"),
                     Press("Plumbng", "button_IgnoreAll"));
-                Assert.Equal(new[] { "Chimny", "Guters", "ot", "Wrok", "Plumbng" }, shown.Select(s => s[0]));
-                Assert.Equal(new[] { "Chimny", "Guters full ot bottom", "Guters full ot bottom", "Wrok done", "Plumbng fine" }, shown.Select(s => s[1]));
+                Assert.Equal(new[] { "Chimny", "Guters", "ot", "Wrok", "caf", "Plumbng" }, shown.Select(s => s[0]));
+                Assert.Equal(new[] { "Chimny", "Guters full ot bottom", "Guters full ot bottom", "Wrok done by the caf?", "Wrok done by the caf?", "Plumbng fine" }, shown.Select(s => s[1]));
                 Assert.Contains("Chimney", shown[0][2].Split(','));
-                Assert.Equal(new[] { "Chimney", "Gutters full to bottom", "Gutters", "Wrok done", "Plumbng fine", "Gutters, Plumbng to rotten", "Gutters", "Gutters" }, Editor(main));
+                Assert.Equal(new[] { "Chimney", "Gutters full to bottom", "Gutters", "Wrok done by the café", "Plumbng fine", "Gutters, Plumbng to rotten", "Gutters", "Gutters" }, Editor(main));
             }
         }
 
         [Fact]
         public void IgnoreAlwaysWordsAreKeptAndNotAskedAfterARestart()
         {
-            using (frmMain main = Start("Roof", "", "Gutters", "", "", "Zorbleflax tiles", ""))
+            // The library folder is made again where it is missing.
+            string library = Path.GetDirectoryName(IgnoreFile), away = library + ".away";
+            Directory.Move(library, away);
+            try
             {
-                Assert.Single(SpellCheck(main, Press("Zorbleflax", "button_IgnoreAlways")));
-                using (FileStream stream = File.OpenRead(IgnoreFile))
-                    Assert.Equal(new[] { "Zorbleflax" }, (List<string>)new BinaryFormatter().Deserialize(stream));
-                Assert.Empty(SpellCheck(main));
+                using (frmMain main = Start("Roof", "", "Gutters", "", "", "Zorbleflax tiles", ""))
+                {
+                    Assert.Single(SpellCheck(main, Press("Zorbleflax", "button_IgnoreAlways")));
+                    using (FileStream stream = File.OpenRead(IgnoreFile))
+                        Assert.Equal(new[] { "Zorbleflax" }, (List<string>)new BinaryFormatter().Deserialize(stream));
+                    Assert.Empty(SpellCheck(main));
+                }
+            }
+            finally
+            {
+                if (Directory.Exists(library)) Directory.Delete(library, true);
+                Directory.Move(away, library);
             }
         }
 

@@ -130,6 +130,11 @@ namespace CALROTOR.Tests
             Assert.Null(draw.ActiveShape);
             Mouse("Down", 300, 120);
             Assert.Same(shapes[1], draw.ActiveShape);
+            // Let go on mouse up, so another shape can be picked.
+            Mouse("Up", 300, 120);
+            Assert.Null(draw.ActiveShape);
+            Mouse("Down", 80, 60);
+            Assert.Same(shapes[0], draw.ActiveShape);
         }
 
         [Fact]

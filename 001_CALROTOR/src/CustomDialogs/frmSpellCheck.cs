@@ -92,13 +92,14 @@ namespace CALROTOR.CustomDialogs
                 #region ignoreAlways
                 try
                 {
-                    Stream stream = File.Open(Application.StartupPath + "\\library\\ignore.dictionary", FileMode.Open);
-                    var bFormatter = new BinaryFormatter();
-                    // Only the list and string types may be read from the file; any other type
-                    // throws, and the catch below then starts with an empty list.
-                    bFormatter.Binder = new IgnoreListBinder();
-                    _IgnoreAlwaysList = (List<string>)bFormatter.Deserialize(stream);
-                    stream.Close();
+                    using (Stream stream = File.Open(Application.StartupPath + "\\library\\ignore.dictionary", FileMode.Open))
+                    {
+                        var bFormatter = new BinaryFormatter();
+                        // Only the list and string types may be read from the file; any other type
+                        // throws, and the catch below then starts with an empty list.
+                        bFormatter.Binder = new IgnoreListBinder();
+                        _IgnoreAlwaysList = (List<string>)bFormatter.Deserialize(stream);
+                    }
                 }
                 catch
                 {
@@ -193,16 +194,18 @@ namespace CALROTOR.CustomDialogs
                                    ' ', '\\', '/', '.', '?', ',', '!', ')', '(', '"', '\'', ':', '<', '>', ';', '-', '+', '=', '~',
                                    '`', '!', '@', '#', '$', '%', '^', '&', '*', '|', '.', '\n' };
 
+            // The words are read from an ASCII copy, as in SpellCheckRTF; the text itself keeps its
+            // other letters, and absent text has no words.
             ASCIIEncoding asciiEncoding = new ASCIIEncoding();
-            byte[] byteArray = Encoding.ASCII.GetBytes(StringToCheck);
-            StringToCheck = asciiEncoding.GetString(byteArray);
+            byte[] byteArray = Encoding.ASCII.GetBytes(StringToCheck ?? "");
+            string asciiText = asciiEncoding.GetString(byteArray);
 
             if (hunspell == null)
             {
                 return StringToCheck;
             }
 
-            string[] Lines = StringToCheck.Split(new char[] { '\n' });
+            string[] Lines = asciiText.Split(new char[] { '\n' });
             foreach (string s in Lines)
             {
                 string[] words = s.Split(ch);
@@ -338,6 +341,7 @@ namespace CALROTOR.CustomDialogs
                 // The ignore-always list is saved only when the walk reaches its end; Cancel
                 // aborts the thread before this point, so words added in that session are not
                 // saved.
+                Directory.CreateDirectory(Application.StartupPath + "\\library");
                 Stream stream = File.Open(Application.StartupPath + "\\library\\ignore.dictionary", FileMode.Create);
                 var bFormatter = new BinaryFormatter();
                 bFormatter.Serialize(stream, _IgnoreAlwaysList);
@@ -432,9 +436,8 @@ namespace CALROTOR.CustomDialogs
 
         private void button_IgnoreAlways_Click(object sender, EventArgs e)
         {
-            // Takes the word from the edit box, which holds the flagged word unless the user has
-            // typed over it.
-            _IgnoreAlwaysList.Add(textBox1.Text);
+            // Takes the flagged word, whatever the edit box holds.
+            _IgnoreAlwaysList.Add(_PassString);
             WaitForSpellCheckThread();
         }
 

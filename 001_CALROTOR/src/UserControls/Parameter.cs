@@ -471,8 +471,7 @@ namespace CALROTOR.UserControls
                 System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(tempname);
                 foreach (System.IO.FileInfo ToRenameLibFile in dirInfo.GetFiles(LibraryFileName(label_Name.Text)))
                 {
-                    string[] tempNameParts = ToRenameLibFile.Name.Split('.');
-                    string newFileName = tempNameParts[0] + "." + tempNameParts[1] + "." + Dlg.XTValue + ".library";
+                    string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
                         newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);

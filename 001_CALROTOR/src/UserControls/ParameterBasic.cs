@@ -109,11 +109,9 @@ namespace CALROTOR.UserControls
                 FileInfo[] ToRenameLibFiles = dirInfo.GetFiles("library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library");
                 foreach (FileInfo ToRenameLibFile in ToRenameLibFiles)
                 {
-                    string[] tempNameParts = ToRenameLibFile.Name.Split('.');
-                    // Only the first two dot parts are kept, so a section or subsection name with
-                    // a dot would shift the parts. For example "Roof.Gutters.Old.library" renamed
-                    // to "New" gives "Roof.Gutters.New.library".
-                    string newFileName = tempNameParts[0] + "." + tempNameParts[1] + "." + Dlg.XTValue + ".library";
+                    // For example "Roof.Gutters.Old.library" renamed to "New" gives
+                    // "Roof.Gutters.New.library", whatever dots the names hold.
+                    string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
                         newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);

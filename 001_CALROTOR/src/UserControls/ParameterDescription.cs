@@ -134,11 +134,9 @@ namespace CALROTOR.UserControls
                 System.IO.FileInfo[] ToRenameLibFiles = dirInfo.GetFiles("library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library");
                 foreach (System.IO.FileInfo ToRenameLibFile in ToRenameLibFiles)
                 {
-                    string[] tempNameParts = ToRenameLibFile.Name.Split('.');
                     // For example "Roof.Gutters.Old.library" renamed to "New" becomes
-                    // "Roof.Gutters.New.library". Dots in the section or subsection name would
-                    // break this split.
-                    string newFileName = tempNameParts[0] + "." + tempNameParts[1] + "." + Dlg.XTValue + ".library";
+                    // "Roof.Gutters.New.library", whatever dots the names hold.
+                    string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
                         newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
@@ -181,6 +179,7 @@ namespace CALROTOR.UserControls
                 CustomDialogs.frmCommentLibrary commentLibraryForm = new CustomDialogs.frmCommentLibrary(ref rtb_Comment, LibName);
                 commentLibraryForm.Text = string.Format("Comment Library - {0}", label_Name.Text);
                 commentLibraryForm.ShowDialog();
+                commentLibraryForm.Dispose();
             }
             finally
             {

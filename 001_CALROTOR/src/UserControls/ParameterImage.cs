@@ -91,6 +91,9 @@ namespace CALROTOR.UserControls
             gp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             gp.DrawImage(originalImage, 0, 0, imageWidth, imageHeight);
             gp.Dispose();
+            // The scaled copy shown before is let go; the designer's blank picture is kept.
+            if (pctBox.Image != original_blank_image)
+                pctBox.Image?.Dispose();
             pctBox.Image = bmp;
             button_remove_image_1.Visible = true;
         }
@@ -160,6 +163,7 @@ namespace CALROTOR.UserControls
 
                     button_remove_image_1.Visible = false;
                 }
+                f.Dispose();
             }
             finally
             {
@@ -191,6 +195,7 @@ namespace CALROTOR.UserControls
                     pictureBox1.Refresh();
                     button_remove_image_1.Visible = false;
                 }
+                frmYesNo.Dispose();
             }
             finally
             {

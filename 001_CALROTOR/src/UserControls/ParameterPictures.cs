@@ -61,6 +61,7 @@ namespace CALROTOR.UserControls
             gp.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             gp.DrawImage(originalImage, 0, 0, pctBox.Width, pctBox.Height);
             gp.Dispose();
+            pctBox.Image?.Dispose();
             pctBox.Image = bmp;
         }
 
@@ -89,6 +90,7 @@ namespace CALROTOR.UserControls
                     pctBox.Image = null;
                     pctBox.Refresh();
                 }
+                f.Dispose();
             }
             finally
             {

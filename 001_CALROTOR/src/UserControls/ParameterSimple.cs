@@ -92,6 +92,7 @@ namespace CALROTOR.UserControls
                 CustomDialogs.frmCommentLibrary commentLibraryForm = new CustomDialogs.frmCommentLibrary(ref rtb_Comment, LibName);
                 commentLibraryForm.Text = string.Format("Comment Library - {0}", label_Name.Text);
                 commentLibraryForm.ShowDialog();
+                commentLibraryForm.Dispose();
             }
             finally
             {

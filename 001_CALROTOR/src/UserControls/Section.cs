@@ -155,11 +155,9 @@ namespace CALROTOR.UserControls
                     
                     foreach (System.IO.FileInfo file in files)
                     {
-                        // Expects at least three dot-separated parts, as in "Old.x.y.library"
-                        // becoming "New.x.y.library"; a file name with fewer dots throws
-                        // IndexOutOfRangeException.
-                        string[] split = file.Name.Split(new char[] { '.' });
-                        string newFileName = frm.XTValue + "." + split[1] + "." + split[2] + ".library";
+                        // The old name is swapped for the new one, as in "Old.x.y.library"
+                        // becoming "New.x.y.library", whatever dots either name holds.
+                        string newFileName = frm.XTValue + file.Name.Substring(label_Name.Text.Length);
                         // Files that already carry the new name are skipped so a file is never
                         // copied onto itself.
                         if (!file.Name.Equals(newFileName))

@@ -114,21 +114,21 @@ namespace CALROTOR.XML
                 if (obj == null)
                     return false;
                 ParameterDescription obj2 = (ParameterDescription)obj;
-                if (!Name.Equals(obj2.Name))
+                if (Name != obj2.Name)
                     return false;
-                if (!Comment.Replace("\r\n", "\n").Equals(obj2.Comment.Replace("\r\n", "\n")))
+                if (Comment != obj2.Comment && !Comment.Replace("\r\n", "\n").Equals(obj2.Comment.Replace("\r\n", "\n")))
                     return false;
-                if (!Num.Equals(obj2.Num))
+                if (Num != obj2.Num)
                     return false;
                 if (!_ShowInSummary.Equals(obj2._ShowInSummary))
                     return false;
-                if (!_Image1.IsEquals(obj2._Image1))
+                if (_Image1 != obj2._Image1 && !_Image1.IsEquals(obj2._Image1))
                     return false;
-                if (!_Image2.IsEquals(obj2._Image2))
+                if (_Image2 != obj2._Image2 && !_Image2.IsEquals(obj2._Image2))
                     return false;
-                if (!_Image3.IsEquals(obj2._Image3))
+                if (_Image3 != obj2._Image3 && !_Image3.IsEquals(obj2._Image3))
                     return false;
-                if (!_Image4.IsEquals(obj2._Image4))
+                if (_Image4 != obj2._Image4 && !_Image4.IsEquals(obj2._Image4))
                     return false;
 
                 return true;

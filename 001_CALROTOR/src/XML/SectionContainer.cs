@@ -57,7 +57,7 @@ namespace CALROTOR.XML
 
                 SectionContainer ss = (SectionContainer)obj;
                 
-                if (!_CompanyLogo.IsEquals(ss._CompanyLogo))
+                if (_CompanyLogo != ss._CompanyLogo && !_CompanyLogo.IsEquals(ss._CompanyLogo))
                 {
                     return false;
                 }
@@ -189,7 +189,7 @@ namespace CALROTOR.XML
 
                 ParameterImage p = (ParameterImage)obj;
 
-                if (!Comment.Replace("\r\n", "\n").Equals(p.Comment.Replace("\r\n", "\n")))
+                if (Comment != p.Comment && !Comment.Replace("\r\n", "\n").Equals(p.Comment.Replace("\r\n", "\n")))
                 {
                     return false;
                 }
@@ -197,19 +197,19 @@ namespace CALROTOR.XML
                 {
                     return false;
                 }
-                if (!_Image1.IsEquals(p._Image1))
+                if (_Image1 != p._Image1 && !_Image1.IsEquals(p._Image1))
                 {
                     return false;
                 }
-                if (!_Image2.IsEquals(p._Image2))
+                if (_Image2 != p._Image2 && !_Image2.IsEquals(p._Image2))
                 {
                     return false;
                 }
-                if (!_Image3.IsEquals(p._Image3))
+                if (_Image3 != p._Image3 && !_Image3.IsEquals(p._Image3))
                 {
                     return false;
                 }
-                if (!_Image4.IsEquals(p._Image4))
+                if (_Image4 != p._Image4 && !_Image4.IsEquals(p._Image4))
                 {
                     return false;
                 }

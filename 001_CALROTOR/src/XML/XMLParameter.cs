@@ -154,8 +154,8 @@ namespace CALROTOR.XML
         }
 
         /// <summary>
-        /// Any exception is reported as "not equal": a null field, a wrong runtime type, or a null
-        /// image. Comparing two parameters whose image slots are both null therefore returns false.
+        /// Any exception is reported as "not equal", such as a wrong runtime type or a field that is
+        /// null on one side only; fields null on both sides are equal.
         /// </summary>
         public override bool IsEquals(object obj)
         {
@@ -163,17 +163,17 @@ namespace CALROTOR.XML
             {
                 if (obj == null) return false;
                 ParameterSimple p = (ParameterSimple)obj;
-                if (!Name.Equals(p.Name)) return false;
-                if (!Notes.Equals(p.Notes)) return false;
+                if (Name != p.Name) return false;
+                if (Notes != p.Notes) return false;
                 // Line endings are normalised so that text which differs only in CRLF versus LF
                 // counts as unchanged.
-                if (!(Comment.Replace("\r\n", "\n").Equals(p.Comment.Replace("\r\n", "\n")))) return false;
-                if (!Num.Equals(p.Num)) return false;
+                if (Comment != p.Comment && !Comment.Replace("\r\n", "\n").Equals(p.Comment.Replace("\r\n", "\n"))) return false;
+                if (Num != p.Num) return false;
                 if (!_ShowInSummary.Equals(p._ShowInSummary)) return false;
-                if (!_Image1.IsEquals(p._Image1)) return false;
-                if (!_Image2.IsEquals(p._Image2)) return false;
-                if (!_Image3.IsEquals(p._Image3)) return false;
-                if (!_Image4.IsEquals(p._Image4)) return false;
+                if (_Image1 != p._Image1 && !_Image1.IsEquals(p._Image1)) return false;
+                if (_Image2 != p._Image2 && !_Image2.IsEquals(p._Image2)) return false;
+                if (_Image3 != p._Image3 && !_Image3.IsEquals(p._Image3)) return false;
+                if (_Image4 != p._Image4 && !_Image4.IsEquals(p._Image4)) return false;
                 return true;
             }
             catch
