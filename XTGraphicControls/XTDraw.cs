@@ -195,12 +195,12 @@ namespace XTGraphicControls
                         {
                             // The weight is the combo index plus one, because the items run "1" to
                             // "20"; index 2 gives weight 3.
-                            ActiveShape = new XTLine(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor); ;
+                            ActiveShape = new XTLine(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor);
                             break;
                         }
                     case XTDrawingMode.DRAWARROW:
                         {
-                            ActiveShape = new XTArrow(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor); ;
+                            ActiveShape = new XTArrow(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor);
                             break;
                         }
                     case XTDrawingMode.ELLIPSE:
@@ -241,12 +241,12 @@ namespace XTGraphicControls
                         return;
                     case XTDrawingMode.LINE:
                         {
-                            ActiveShape = new XTLine(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor); ;
+                            ActiveShape = new XTLine(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor);
                             break;
                         }
                     case XTDrawingMode.DRAWARROW:
                         {
-                            ActiveShape = new XTArrow(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor); ;
+                            ActiveShape = new XTArrow(_MouseStartPos, _MouseEndPos, comboBox_LineWeight.SelectedIndex + 1, btn_Color.BackColor);
                             break;
                         }
                     case XTDrawingMode.ELLIPSE:

@@ -64,18 +64,18 @@ namespace CALROTOR.CustomDialogs
         public void UpdateCommon( ListBox.SelectedObjectCollection selectedObjectCollection, RichTextBox rtb_Comment)
         {
             
-            Dictionary<string, string> key;
+            Dictionary<string, string> libItem;
             foreach (string item in selectedObjectCollection)
             {
                 if (!HasCommonItem(item))//if the item selected is not already in the generic list, then we add it
                 {
                     
-                    key = new Dictionary<string, string>();
+                    libItem = new Dictionary<string, string>();
                     // When CommonRTF holds no entry for this item, the stored value is null.
-                    key.Add(item, (string)CommonRTF[item]);
-                    this.CommonLibList.Add( new Comment(){ LibItem = key});
+                    libItem.Add(item, (string)CommonRTF[item]);
+                    this.CommonLibList.Add( new Comment(){ LibItem = libItem});
 
-                    appendRTF(key.Values.First(),rtb_Comment);
+                    appendRTF(libItem.Values.First(),rtb_Comment);
                 }
             }
             bool isModified = true;
@@ -151,16 +151,16 @@ namespace CALROTOR.CustomDialogs
         /// </summary>
         public void UpdateCurrent(ListBox.SelectedObjectCollection selectedObjectCollection, RichTextBox rtb_Comment)
         {            
-            Dictionary<string, string> key;
+            Dictionary<string, string> libItem;
             foreach (string item in selectedObjectCollection)
             {
                 if (!HasCurrentItem(item))
                 {
-                    key = new Dictionary<string, string>();
-                    key.Add(item, (string)CurrentRTF[item]);
-                    this.CurrentLibList.Add(new Comment() { LibItem = key });
+                    libItem = new Dictionary<string, string>();
+                    libItem.Add(item, (string)CurrentRTF[item]);
+                    this.CurrentLibList.Add(new Comment() { LibItem = libItem });
 
-                    appendRTF(key.Values.First(), rtb_Comment);
+                    appendRTF(libItem.Values.First(), rtb_Comment);
                 }
             }
             bool isModified = true;

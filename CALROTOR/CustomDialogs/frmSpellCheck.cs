@@ -400,10 +400,6 @@ namespace CALROTOR.CustomDialogs
             listBox1.Items.Clear();
 
             textBox_TextInContext.Text = _TextInContext;
-            if (_PassString != null)
-            {
-                int strStatIndex = textBox_TextInContext.Text.IndexOf(_PassString);
-            }
             foreach (var suggestion in listboxItems)
             {
                 listBox1.Items.Add(suggestion);

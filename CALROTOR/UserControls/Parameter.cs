@@ -16,9 +16,9 @@ namespace CALROTOR.UserControls
         public delegate void ParameterFocusHandler(Parameter Parameter);
         public delegate void ParameterLostFocusHandler(Parameter Parameter);
 
-        new public event CloseRequestHandler OnCloseRequest;
-        new public event ParameterFocusHandler OnParameterFocus;
-        new public event ParameterLostFocusHandler OnParameterLostFocus;
+        public event CloseRequestHandler OnCloseRequest;
+        public event ParameterFocusHandler OnParameterFocus;
+        public event ParameterLostFocusHandler OnParameterLostFocus;
 
         private Subsection _ParentSubsection;
         public Subsection ParentSubsection
@@ -467,14 +467,14 @@ namespace CALROTOR.UserControls
                 if (Dlg.DialogResult != DialogResult.OK)
                     return;
 
-                string tempname = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
-                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(tempname);
+                string folder = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(folder);
                 foreach (System.IO.FileInfo ToRenameLibFile in dirInfo.GetFiles(LibraryFileName(label_Name.Text)))
                 {
                     string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
-                        newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
+                        newFileName = string.Format(@"{0}\library\{1}", folder, newFileName);
                         if (System.IO.File.Exists(newFileName))
                         {
                             System.IO.File.Delete(newFileName);

@@ -101,8 +101,8 @@ namespace CALROTOR.UserControls
                 if (Dlg.DialogResult != DialogResult.OK)
                     return;
 
-                string tempname = Path.GetDirectoryName(Application.ExecutablePath);
-                DirectoryInfo dirInfo = new System.IO.DirectoryInfo(tempname);
+                string folder = Path.GetDirectoryName(Application.ExecutablePath);
+                DirectoryInfo dirInfo = new System.IO.DirectoryInfo(folder);
 
                 // The library file is matched as Section.Subsection.Name.library under the
                 // executable folder, using the old name still on the label.
@@ -114,7 +114,7 @@ namespace CALROTOR.UserControls
                     string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
-                        newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
+                        newFileName = string.Format(@"{0}\library\{1}", folder, newFileName);
                         // An existing file with the new name is replaced. The old file is copied,
                         // not moved, so it stays on disk.
                         if (File.Exists(newFileName))

@@ -126,8 +126,8 @@ namespace CALROTOR.UserControls
                 if (Dlg.DialogResult != DialogResult.OK)
                     return;
 
-                string tempname = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
-                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(tempname);
+                string folder = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+                System.IO.DirectoryInfo dirInfo = new System.IO.DirectoryInfo(folder);
 
                 // Uses the old name on the label, which is only changed after the copy, as in the
                 // basic row.
@@ -139,7 +139,7 @@ namespace CALROTOR.UserControls
                     string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
                     if (!ToRenameLibFile.Name.Equals(newFileName))
                     {
-                        newFileName = string.Format(@"{0}\library\{1}", tempname, newFileName);
+                        newFileName = string.Format(@"{0}\library\{1}", folder, newFileName);
                         if (System.IO.File.Exists(newFileName))
                         {
                             // The target is replaced and the old file stays on disk.

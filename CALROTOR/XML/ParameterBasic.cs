@@ -121,22 +121,22 @@ namespace CALROTOR.XML
             {
                 if (obj == null)
                     return false;
-                ParameterBasic obj2 = (ParameterBasic)obj;
-                if (Name != obj2.Name)
+                ParameterBasic p = (ParameterBasic)obj;
+                if (Name != p.Name)
                     return false;
-                if (Comment != obj2.Comment && !Comment.Replace("\r\n", "\n").Equals(obj2.Comment.Replace("\r\n", "\n")))
+                if (Comment != p.Comment && !Comment.Replace("\r\n", "\n").Equals(p.Comment.Replace("\r\n", "\n")))
                     return false;
-                if (Num != obj2.Num)
+                if (Num != p.Num)
                     return false;
-                if (!_ShowInSummary.Equals(obj2._ShowInSummary))
+                if (!_ShowInSummary.Equals(p._ShowInSummary))
                     return false;
-                if (_Image1 != obj2._Image1 && !_Image1.IsEquals(obj2._Image1))
+                if (_Image1 != p._Image1 && !_Image1.IsEquals(p._Image1))
                     return false;
-                if (_Image2 != obj2._Image2 && !_Image2.IsEquals(obj2._Image2))
+                if (_Image2 != p._Image2 && !_Image2.IsEquals(p._Image2))
                     return false;
-                if (_Image3 != obj2._Image3 && !_Image3.IsEquals(obj2._Image3))
+                if (_Image3 != p._Image3 && !_Image3.IsEquals(p._Image3))
                     return false;
-                if (_Image4 != obj2._Image4 && !_Image4.IsEquals(obj2._Image4))
+                if (_Image4 != p._Image4 && !_Image4.IsEquals(p._Image4))
                     return false;
 
                 return true;
