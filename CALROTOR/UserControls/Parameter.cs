@@ -433,9 +433,9 @@ namespace CALROTOR.UserControls
         }
 
         /// <summary>
-        /// Asks a new name for the row with the checks of the basic row (no other parameter of the
-        /// subsection with that name, no character barred from file names) and copies the row's
-        /// library file to the new name before the label takes it.
+        /// Asks a new name for the row (no other parameter of the subsection with that name, no
+        /// character barred from file names) and copies the row's library file to the new name
+        /// before the label takes it.
         /// </summary>
         protected void AskNewName(Label label_Name)
         {

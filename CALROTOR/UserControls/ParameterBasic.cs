@@ -67,71 +67,7 @@ namespace CALROTOR.UserControls
 
         private void label_Name_Click(object sender, EventArgs e)
         {
-            try
-            {
-                CustomDialogs.frmInsertText Dlg = new CustomDialogs.frmInsertText(50);
-                Dlg.XTTitleText = "Parameter Name";
-                Dlg.XTLabelText = "Please insert the parameter name";
-                Dlg.XTValue = label_Name.Text;
-                // Loops until the user cancels or enters a name that is neither a duplicate nor
-                // holds a character barred from file names, since the name becomes part of a
-                // library file name.
-                while (Dlg.ShowDialog() == DialogResult.OK)
-                {
-                    bool OK = true;
-                    // A blank name skips the duplicate check but still has to pass the character
-                    // check.
-                    if (Dlg.XTValue.Trim().Length != 0)
-                    {
-                        foreach (Parameter param in ParentSubsection.Parameters)
-                            if (!param.Equals(this) && param.ParamName.Trim().Equals(Dlg.XTValue.Trim()))
-                            {
-                                MessageBox.Show("A parameter with the same name already exists.");
-                                OK = false;
-                                break;
-                            }
-                    }
-
-                    if (Dlg.XTValue.Contains('\\') || Dlg.XTValue.Contains('/') || Dlg.XTValue.Contains(':') || Dlg.XTValue.Contains('*') || Dlg.XTValue.Contains('>') || Dlg.XTValue.Contains('<') || Dlg.XTValue.Contains('"') || Dlg.XTValue.Contains('?') || Dlg.XTValue.Contains('|'))
-                        MessageBox.Show("Invalid Name. The name cannot contain any of the following characters \\ / : * < > \" ? |");
-                    else if (OK)
-                        break;
-                }
-                // Leaving the loop by cancel returns here without touching files or the label.
-                if (Dlg.DialogResult != DialogResult.OK)
-                    return;
-
-                string folder = Path.GetDirectoryName(Application.ExecutablePath);
-                DirectoryInfo dirInfo = new System.IO.DirectoryInfo(folder);
-
-                // The library file is matched as Section.Subsection.Name.library under the
-                // executable folder, using the old name still on the label.
-                FileInfo[] ToRenameLibFiles = dirInfo.GetFiles("library\\" + ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + label_Name.Text + ".library");
-                foreach (FileInfo ToRenameLibFile in ToRenameLibFiles)
-                {
-                    // For example "Roof.Gutters.Old.library" renamed to "New" gives
-                    // "Roof.Gutters.New.library", whatever dots the names hold.
-                    string newFileName = ParentSubsection.ParentSection.label_Name.Text + "." + ParentSubsection.label_Name.Text + "." + Dlg.XTValue + ".library";
-                    if (!ToRenameLibFile.Name.Equals(newFileName))
-                    {
-                        newFileName = string.Format(@"{0}\library\{1}", folder, newFileName);
-                        // An existing file with the new name is replaced. The old file is copied,
-                        // not moved, so it stays on disk.
-                        if (File.Exists(newFileName))
-                        {
-                            File.Delete(newFileName);
-                        }
-                        ToRenameLibFile.CopyTo(newFileName);
-                    }
-                }
-                // Set last so the glob above still matches the old name; this also updates
-                // ParamName through TextChanged.
-                label_Name.Text = Dlg.XTValue;
-            }
-            finally
-            {
-                label_Name.Focus();
-            }
+            AskNewName(label_Name);
         }
 
         private void label1_Click(object sender, EventArgs e)

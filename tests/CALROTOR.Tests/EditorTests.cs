@@ -240,7 +240,7 @@ namespace CALROTOR.Tests
             AssertShownInOrder(hatch.Parameters);
         }
 
-        // The basic and description rows' own renames, and the one the simple and condition rows
+        // The description row's own rename, and the one the simple, condition and basic rows
         // share, in a section whose name holds a dot.
         [Theory]
         [InlineData(2)]
