@@ -187,61 +187,13 @@ namespace CALROTOR.CustomDialogs
             return RTFStringToCheck;
         }
 
+        /// <summary>
+        /// Plain text is checked as SpellCheckRTF checks its text; absent text has no words and comes
+        /// back as it was.
+        /// </summary>
         private string SpellCheck(string StringToCheck)
         {
-
-            char[] ch = new char[] { 
-                                   ' ', '\\', '/', '.', '?', ',', '!', ')', '(', '"', '\'', ':', '<', '>', ';', '-', '+', '=', '~',
-                                   '`', '!', '@', '#', '$', '%', '^', '&', '*', '|', '.', '\n' };
-
-            // The words are read from an ASCII copy, as in SpellCheckRTF; the text itself keeps its
-            // other letters, and absent text has no words.
-            ASCIIEncoding asciiEncoding = new ASCIIEncoding();
-            byte[] byteArray = Encoding.ASCII.GetBytes(StringToCheck ?? "");
-            string asciiText = asciiEncoding.GetString(byteArray);
-
-            if (hunspell == null)
-            {
-                return StringToCheck;
-            }
-
-            string[] Lines = asciiText.Split(new char[] { '\n' });
-            foreach (string s in Lines)
-            {
-                string[] words = s.Split(ch);
-                foreach (string word in words)
-                {
-                    listboxItems.Clear();
-                    string wordTrimmed = word.Trim();
-                    if (!hunspell.Spell(wordTrimmed) && !_IgnoreList.Contains(wordTrimmed) && !_IgnoreAlwaysList.Contains(wordTrimmed))
-                    {
-                        if (_ChangeAllDict.ContainsKey(wordTrimmed))
-                            _PassString = _ChangeAllDict[wordTrimmed];
-                        else
-                        {
-                            var suggestionList = hunspell.Suggest(wordTrimmed);
-                            foreach (var suggestion in suggestionList)
-                            {
-                                listboxItems.Add(suggestion);
-                            }
-
-                            _PassString = wordTrimmed;
-                            _TextInContext = s;
-                            
-                            _SpellCheckThreadSuspend = true;
-
-                            while (_SpellCheckThreadSuspend)
-                                Thread.Sleep(1000);
-                            
-                                
-                        }
-
-                        StringToCheck = ReplaceWord(StringToCheck, wordTrimmed, _PassString);
-
-                    }
-                }
-            }
-            return StringToCheck;
+            return SpellCheckRTF(StringToCheck ?? "", StringToCheck);
         }
 
         /// <summary>
